@@ -165,6 +165,25 @@ namespace TerraExplorerX
     }
 
     /// <summary>
+    /// The root terrain interface. ITerrain2's DispIds show that it adds no members of its own.
+    /// </summary>
+    [Guid("1D206BAF-0E8F-486B-9F2F-D4A2ED2C6A49")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [ComImport()]
+    public interface ITerrain
+    {
+    }
+
+    /// <summary>
+    /// The accuracy a height lookup is asked for.
+    /// </summary>
+    public enum AccuracyLevel
+    {
+        ACCURACY_NORMAL = 0,
+    }
+
+    /// <summary>
     /// Declared as IUnknown-based, so calls go through the vtable in declaration order; reordering
     /// members here breaks every call after the moved one.
     /// </summary>

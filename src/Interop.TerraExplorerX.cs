@@ -477,6 +477,133 @@ namespace TerraExplorerX {
     }
     
     /// <summary>
+    /// The features a layer query returns, laid out as the other collection interfaces.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("BDDDCAC7-55AB-4F84-8357-AB523E47E195")]
+    public interface IFeatures73 : System.Collections.IEnumerable {
+        
+        // Methods:
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
+            "CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
+            "0a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+        
+        // Properties:
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        object this[[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index] {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        int Count {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("AEE49E0A-ADA5-48AB-BAFE-282A47B7FF0B")]
+    public interface IFeatures74 : System.Collections.IEnumerable {
+        
+        // Methods:
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
+            "CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
+            "0a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+        
+        // Properties:
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        object this[[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index] {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        int Count {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("B597D636-915A-458C-ACAE-9309E2CE8BBC")]
+    public interface IFeatures80 : System.Collections.IEnumerable {
+        
+        // Methods:
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
+            "CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
+            "0a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+        
+        // Properties:
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        object this[[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index] {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        int Count {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+    }
+    
+    /// <summary>
+    /// One feature of a layer, handed across as a COM object; nothing here calls a member of it.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("ACC3D804-78CB-4894-880F-152976D8D934")]
+    public interface IFeature73 {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("B5D9E250-F517-4ED6-975A-E4E49383B570")]
+    public interface IFeature74 {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("1B0C06CE-A2D9-4B83-A760-B7E76AF4F5C3")]
+    public interface IFeature80 {
+    }
+    
+    /// <summary>
+    /// A geometry that a query is limited to, handed across as a COM object.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("8084B6BD-C622-470B-8EBE-B4199B8BEFC8")]
+    public interface IGeometry {
+    }
+    
+    /// <summary>
+    /// How a spatial query matches features against its geometry.
+    /// </summary>
+    public enum IntersectionType {
+        IT_INTERSECT = 0,
+    }
+    
+    /// <summary>
     /// Feature display properties for 6.5. The DispIds rise in steps of two and must match the type
     /// library exactly, because late-bound calls resolve by these numbers.
     /// </summary>
@@ -581,5 +708,20 @@ namespace TerraExplorerX {
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
+    }
+    
+    /// <summary>
+    /// A feature's tooltip, changed through the object itself; nothing here calls a member of it.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("25C82D0C-587F-4E4D-B9FD-3EF6E7C1BCBB")]
+    public interface ITooltip65 {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("436A5012-B81E-4C87-8EE4-A628BE17EA42")]
+    public interface ITooltip66 {
     }
 }

@@ -154,7 +154,7 @@ namespace TerraExplorerX
         /// The name comes back as a BSTR, which the marshaler copies into a managed string and
         /// frees.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.BStr), MethodImpl(MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
         string GetName();
 
         /// <summary>
@@ -180,7 +180,7 @@ namespace TerraExplorerX
         [MethodImpl(MethodImplOptions.InternalCall)]
         double GetDefaultQuality();
 
-        [return: MarshalAs(UnmanagedType.BStr), MethodImpl(MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
         string GetName();
 
         /// <summary>
@@ -205,7 +205,7 @@ namespace TerraExplorerX
         [MethodImpl(MethodImplOptions.InternalCall)]
         double GetDefaultQuality();
 
-        [return: MarshalAs(UnmanagedType.BStr), MethodImpl(MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
         string GetName();
 
         [DispId(1610743813)]
@@ -227,7 +227,7 @@ namespace TerraExplorerX
         [MethodImpl(MethodImplOptions.InternalCall)]
         double GetDefaultQuality();
 
-        [return: MarshalAs(UnmanagedType.BStr), MethodImpl(MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
         string GetName();
 
         [DispId(1610743813)]
@@ -252,7 +252,7 @@ namespace TerraExplorerX
         [MethodImpl(MethodImplOptions.InternalCall)]
         double GetDefaultQuality();
 
-        [return: MarshalAs(UnmanagedType.BStr), MethodImpl(MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
         string GetName();
 
         /// <summary>
@@ -284,7 +284,7 @@ namespace TerraExplorerX
         [MethodImpl(MethodImplOptions.InternalCall)]
         double GetDefaultQuality();
 
-        [return: MarshalAs(UnmanagedType.BStr), MethodImpl(MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
         string GetName();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -337,7 +337,7 @@ namespace TerraExplorerX
         [MethodImpl(MethodImplOptions.InternalCall)]
         double GetDefaultQuality();
 
-        [return: MarshalAs(UnmanagedType.BStr), MethodImpl(MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
         string GetName();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -362,7 +362,7 @@ namespace TerraExplorerX
         [MethodImpl(MethodImplOptions.InternalCall)]
         double GetDefaultQuality();
 
-        [return: MarshalAs(UnmanagedType.BStr), MethodImpl(MethodImplOptions.InternalCall)]
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
         string GetName();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -429,6 +429,393 @@ namespace TerraExplorerX
         /// <summary>
         /// Alpha is passed as a double, separately from the packed integer forms.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAlpha([In] double Alpha);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        double GetAlpha();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation), Guid("37F6B2E2-FBA4-4430-92A1-69D5E84DE9C6")]
+    public interface IColor61
+    {
+        [DispId(0x60020000)]
+        uint abgrColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromHTMLColor([In, MarshalAs(UnmanagedType.BStr)] string htmlColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
+        string ToHTMLColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromBGRColor([In] uint BGRColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToBGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromABGRColor([In] uint abgrColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToABGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromRGBColor([In] uint RGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToRGBColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromARGBColor([In] uint ARGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToARGBColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAlpha([In] double Alpha);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        double GetAlpha();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation), Guid("EB1544CA-B978-43FB-965C-6844A69B7265")]
+    public interface IColor65
+    {
+        [DispId(0x60020000)]
+        uint abgrColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromHTMLColor([In, MarshalAs(UnmanagedType.BStr)] string htmlColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
+        string ToHTMLColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromBGRColor([In] uint BGRColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToBGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromABGRColor([In] uint abgrColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToABGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromRGBColor([In] uint RGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToRGBColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromARGBColor([In] uint ARGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToARGBColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAlpha([In] double Alpha);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        double GetAlpha();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation), Guid("F63E89D9-C681-42A9-8DF6-6352A3DBF5E0")]
+    public interface IColor66
+    {
+        [DispId(0x60020000)]
+        uint abgrColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromHTMLColor([In, MarshalAs(UnmanagedType.BStr)] string htmlColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
+        string ToHTMLColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromBGRColor([In] uint BGRColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToBGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromABGRColor([In] uint abgrColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToABGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromRGBColor([In] uint RGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToRGBColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromARGBColor([In] uint ARGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToARGBColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAlpha([In] double Alpha);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        double GetAlpha();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation), Guid("9986928B-B008-4FC3-8404-72EA89237ACB")]
+    public interface IColor70
+    {
+        [DispId(0x60020000)]
+        uint abgrColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromHTMLColor([In, MarshalAs(UnmanagedType.BStr)] string htmlColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
+        string ToHTMLColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromBGRColor([In] uint BGRColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToBGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromABGRColor([In] uint abgrColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToABGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromRGBColor([In] uint RGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToRGBColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromARGBColor([In] uint ARGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToARGBColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAlpha([In] double Alpha);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        double GetAlpha();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation), Guid("5C73C135-C55F-446B-8451-DA0136415EEA")]
+    public interface IColor701
+    {
+        [DispId(0x60020000)]
+        uint abgrColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromHTMLColor([In, MarshalAs(UnmanagedType.BStr)] string htmlColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
+        string ToHTMLColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromBGRColor([In] uint BGRColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToBGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromABGRColor([In] uint abgrColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToABGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromRGBColor([In] uint RGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToRGBColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromARGBColor([In] uint ARGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToARGBColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAlpha([In] double Alpha);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        double GetAlpha();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation), Guid("DA084FF4-0A78-41AD-A565-45E181FB0CA6")]
+    public interface IColor71
+    {
+        [DispId(0x60020000)]
+        uint abgrColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromHTMLColor([In, MarshalAs(UnmanagedType.BStr)] string htmlColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
+        string ToHTMLColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromBGRColor([In] uint BGRColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToBGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromABGRColor([In] uint abgrColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToABGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromRGBColor([In] uint RGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToRGBColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromARGBColor([In] uint ARGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToARGBColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAlpha([In] double Alpha);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        double GetAlpha();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation), Guid("D80E4D7C-FC83-43E5-B043-0AD397BCE329")]
+    public interface IColor73
+    {
+        [DispId(0x60020000)]
+        uint abgrColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromHTMLColor([In, MarshalAs(UnmanagedType.BStr)] string htmlColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
+        string ToHTMLColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromBGRColor([In] uint BGRColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToBGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromABGRColor([In] uint abgrColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToABGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromRGBColor([In] uint RGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToRGBColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromARGBColor([In] uint ARGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToARGBColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAlpha([In] double Alpha);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        double GetAlpha();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation), Guid("82F17C3D-B1EA-49C3-8921-03FDD55DD208")]
+    public interface IColor74
+    {
+        [DispId(0x60020000)]
+        uint abgrColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromHTMLColor([In, MarshalAs(UnmanagedType.BStr)] string htmlColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
+        string ToHTMLColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromBGRColor([In] uint BGRColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToBGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromABGRColor([In] uint abgrColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToABGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromRGBColor([In] uint RGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToRGBColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromARGBColor([In] uint ARGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToARGBColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAlpha([In] double Alpha);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        double GetAlpha();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation), Guid("9F12D539-5641-4679-916C-0F1561479D49")]
+    public interface IColor80
+    {
+        [DispId(0x60020000)]
+        uint abgrColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromHTMLColor([In, MarshalAs(UnmanagedType.BStr)] string htmlColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
+        string ToHTMLColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromBGRColor([In] uint BGRColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToBGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromABGRColor([In] uint abgrColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToABGRColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromRGBColor([In] uint RGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToRGBColor();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromARGBColor([In] uint ARGBColor);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        uint ToARGBColor();
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetAlpha([In] double Alpha);
 

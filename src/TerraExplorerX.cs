@@ -366,6 +366,77 @@ namespace TerraExplorerX {
     }
 
     /// <summary>
+    /// How a building face is filled: with its color or with its texture.
+    /// </summary>
+    public enum FaceFillTypeCode {
+        FACE_FILL_COLOR = 0,
+        FACE_FILL_TEXTURE = 1,
+    }
+
+    /// <summary>
+    /// A face's texture, handed across as a COM object; nothing here calls a member of it.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.Guid("6FB13E63-1DEE-4751-ADE1-017FCD62FD7F")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IObjectTexture6 {
+    }
+
+    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.Guid("4430C75E-0471-4301-9E39-50BD2DA8F286")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IObjectTexture61 {
+    }
+
+    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.Guid("E5F14AA0-21B0-486A-A2FE-AAC305A80529")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IObjectTexture65 {
+    }
+
+    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.Guid("F90F7606-105A-451C-A4D5-C624A0D02248")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IObjectTexture66 {
+    }
+
+    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.Guid("74E1774B-369E-412A-804C-2F81A11591B9")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IObjectTexture70 {
+    }
+
+    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.Guid("6938135D-3470-46A3-8A34-5D4DD3038926")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IObjectTexture701 {
+    }
+
+    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.Guid("E3F0C88B-C71A-4CA8-B380-8AC4D3D26EE7")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IObjectTexture71 {
+    }
+
+    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.Guid("EDBF351D-6E7C-4C59-91BA-54FF63A41F87")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IObjectTexture73 {
+    }
+
+    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.Guid("A5F3ED04-A069-4C63-818C-ADD4BE6CBC3A")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IObjectTexture74 {
+    }
+
+    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.Guid("F0D6E78E-3517-43C6-B6E6-D24F844A32B0")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IObjectTexture80 {
+    }
+
+    /// <summary>
     /// A managed interface here does not inherit its base's vtable slots, so the base face members
     /// are declared again to fill the first slots in the same order.
     /// </summary>
