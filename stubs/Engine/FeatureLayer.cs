@@ -65,7 +65,7 @@ namespace Engine
     /// </summary>
     public class FeatureLayer : TerraObject, I3DMLFeatureLayer80
     {
-        static readonly Regex FilterForm = new Regex(@"^\s*(\w+)\s*=\s*'(.*)'\s*$");
+        static readonly Regex FilterForm = new Regex(@"^\s*(\w+)\s*=\s*'([^']*)'\s*$");
 
         readonly List<Feature> features;
 

@@ -43,7 +43,8 @@ namespace Engine
     }
 
     /// <summary>
-    /// Offers its codecs; a movie made with a WMV codec is named .wmv, any other .avi.
+    /// Offers its codecs; a movie made with a WMV codec is named .wmv, any other .avi, in place of
+    /// a .wmv or .avi the name already ends in.
     /// </summary>
     public class MovieWriter : IMovieWriter74
     {
@@ -55,7 +56,8 @@ namespace Engine
         }
 
         public string CreateMovie(string Name, int Width, int Height, double FramesPerSecond, ICodecInfo74 pCodecInfo, bool HideScreenOverlays)
-            => Path.ChangeExtension(Name, pCodecInfo.IsWmv() ? ".wmv" : ".avi");
+            => (Path.GetExtension(Name).ToLowerInvariant() is ".wmv" or ".avi" ? Path.ChangeExtension(Name, null) : Name)
+                + (pCodecInfo.IsWmv() ? ".wmv" : ".avi");
 
         public object GetAvailableCodecs() => codecs.Cast<object>().ToArray();
     }

@@ -86,6 +86,7 @@ namespace TerraExplorerX.Tests
             Assert.Equal(new[] { "f3", "f4" }, Ids(town.ExecuteQuery("Type = 'house'", -1, "f2")));
             Assert.Equal(new[] { "f1", "f3" }, Ids(town.ExecuteQuery("Type = 'house'", AreaFilter: new Box(0, 0, 50, 50))));
             Assert.Empty(town.ExecuteQuery("", 0));
+            Assert.Throws<ArgumentException>(() => town.ExecuteQuery("Type = 'house' OR Type = 'shop'"));
         }
 
         [Fact]
@@ -195,6 +196,7 @@ namespace TerraExplorerX.Tests
             Assert.Equal(100, codecs[1].Quality);
             Assert.Equal("flight.wmv", writer.CreateMovie("flight", 640, 480, 29.97, codecs[0], true));
             Assert.Equal("flight.avi", writer.CreateMovie("flight", 640, 480, 25, codecs[1], false));
+            Assert.Equal("Tour v1.2.wmv", writer.CreateMovie("Tour v1.2", 640, 480, 25, codecs[0], false));
         }
 
         [Fact]
