@@ -4,7 +4,7 @@ namespace TerraExplorerX {
     /// reordered, inserted or removed, or calls land on the wrong native method. The flags mark it
     /// as dispatchable and dual.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.Guid("BD601E85-7143-4F63-BBAA-468B02E19FD8")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IBlockRequest {
@@ -29,7 +29,7 @@ namespace TerraExplorerX {
     /// The flags mark it as dispatchable and OLE Automation compatible. Members are laid out in
     /// declaration order, so keep the order as is.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("84CE9DE9-65AD-11D5-85C1-0001023952C1")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IBuildingFace6 {
@@ -77,7 +77,7 @@ namespace TerraExplorerX {
     /// Same layout and dispatch ids as the other face interfaces, but under its own IID, with the
     /// color and texture types of its own family.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("0C3566F1-BC7B-4E88-9734-275715C4FD9A")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IBuildingFace61 {
@@ -109,7 +109,7 @@ namespace TerraExplorerX {
         }
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("60622290-D92E-4196-9D97-6B1677365DFE")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IBuildingFace65 {
@@ -141,7 +141,7 @@ namespace TerraExplorerX {
         }
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("6459BDF1-9AAA-4B17-92E3-575C14308E51")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IBuildingFace66 {
@@ -173,7 +173,7 @@ namespace TerraExplorerX {
         }
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("572BD39C-EFF8-4A1F-93F2-C77E4DC64200")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IBuildingFace70 {
@@ -205,7 +205,7 @@ namespace TerraExplorerX {
         }
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("523C5BE3-373F-4A65-BAB4-FEA72D4EF3FB")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IBuildingFace701 {
@@ -237,7 +237,7 @@ namespace TerraExplorerX {
         }
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("E1D12525-4EAD-42A1-A60A-EFC17AF77B8F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IBuildingFace71 {
@@ -269,7 +269,7 @@ namespace TerraExplorerX {
         }
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("8FBB9307-1C7C-4B24-B774-FB54CE8CBAB7")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IBuildingFace73 {
@@ -301,7 +301,7 @@ namespace TerraExplorerX {
         }
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("64BD6B09-C8D8-4CC3-BABE-C0CE8270798E")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IBuildingFace74 {
@@ -333,7 +333,7 @@ namespace TerraExplorerX {
         }
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("FC142064-1D6F-4DE6-995C-69AB571F9ECB")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IBuildingFace80 {
@@ -376,61 +376,61 @@ namespace TerraExplorerX {
     /// <summary>
     /// A face's texture, handed across as a COM object; nothing here calls a member of it.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("6FB13E63-1DEE-4751-ADE1-017FCD62FD7F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IObjectTexture6 {
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("4430C75E-0471-4301-9E39-50BD2DA8F286")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IObjectTexture61 {
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("E5F14AA0-21B0-486A-A2FE-AAC305A80529")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IObjectTexture65 {
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("F90F7606-105A-451C-A4D5-C624A0D02248")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IObjectTexture66 {
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("74E1774B-369E-412A-804C-2F81A11591B9")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IObjectTexture70 {
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("6938135D-3470-46A3-8A34-5D4DD3038926")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IObjectTexture701 {
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("E3F0C88B-C71A-4CA8-B380-8AC4D3D26EE7")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IObjectTexture71 {
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("EDBF351D-6E7C-4C59-91BA-54FF63A41F87")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IObjectTexture73 {
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("A5F3ED04-A069-4C63-818C-ADD4BE6CBC3A")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IObjectTexture74 {
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("F0D6E78E-3517-43C6-B6E6-D24F844A32B0")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IObjectTexture80 {
@@ -440,7 +440,7 @@ namespace TerraExplorerX {
     /// A managed interface here does not inherit its base's vtable slots, so the base face members
     /// are declared again to fill the first slots in the same order.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("84CE9DEB-65AD-11D5-85C1-0001023952C1")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IBuildingSides6 : TerraExplorerX.IBuildingFace6, System.Collections.IEnumerable {
@@ -482,7 +482,7 @@ namespace TerraExplorerX {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshale" +
             "r, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f1" +
             "1d50a3a")]
-        [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(65)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         System.Collections.IEnumerator GetEnumerator();
 
         /// <summary>
@@ -512,7 +512,7 @@ namespace TerraExplorerX {
     /// Same shape as the other sides collection, over its own family of face, color and texture
     /// interfaces. Base members are repeated to keep the slot order.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("16E87BF1-A94A-4654-8220-F1C0D2E3F065")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IBuildingSides61 : TerraExplorerX.IBuildingFace61, System.Collections.IEnumerable {
@@ -549,7 +549,7 @@ namespace TerraExplorerX {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshale" +
             "r, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f1" +
             "1d50a3a")]
-        [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(65)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         System.Collections.IEnumerator GetEnumerator();
 
         /// <summary>
@@ -574,7 +574,7 @@ namespace TerraExplorerX {
     /// Same layout again, with its own IID. The redeclared face members must match its base one for
     /// one.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("7C93187C-98FF-4D61-BE75-63EB565515B0")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IBuildingSides65 : TerraExplorerX.IBuildingFace65, System.Collections.IEnumerable {
@@ -611,7 +611,7 @@ namespace TerraExplorerX {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshale" +
             "r, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f1" +
             "1d50a3a")]
-        [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(65)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         System.Collections.IEnumerator GetEnumerator();
 
         /// <summary>
