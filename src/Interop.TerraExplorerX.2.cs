@@ -1,6 +1,5 @@
 namespace TerraExplorerX
 {
-    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     

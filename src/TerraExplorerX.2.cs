@@ -1,11 +1,8 @@
 namespace TerraExplorerX
 {
-    using System;
     using System.Collections;
-    using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security.Permissions;
 
     /// <summary>
     /// Each numbered interface has its own IID, so an object reached through one cannot be cast to
