@@ -1,5 +1,6 @@
-// The caller's part of each job: a small scene made with the engine's stand-in (stubs/Engine),
-// then every call through the library's TerraExplorerX interfaces, one line of output a job.
+// The caller's side of each area of the library: a small scene made with the engine's stand-in
+// (stubs/Engine), then every call through the TerraExplorerX interfaces, a line of output for
+// each area.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -16,7 +16,7 @@ using Xunit;
 namespace TerraExplorerX.Tests
 {
     /// <summary>
-    /// The COM contract that the jobs rest on, read by reflection from the built library.
+    /// The COM contract that callers rest on, read by reflection from the built library.
     /// </summary>
     public class ContractTests
     {

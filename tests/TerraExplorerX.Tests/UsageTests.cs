@@ -9,10 +9,10 @@ using Xunit;
 namespace TerraExplorerX.Tests
 {
     /// <summary>
-    /// One test a job of the library, each calling through its interfaces with the engine's
-    /// stand-in behind them.
+    /// One test for each area of the library, each calling through its interfaces with the
+    /// engine's stand-in behind them.
     /// </summary>
-    public class JobTests
+    public class UsageTests
     {
         static readonly Feature House1 = new Feature("f1", 10, 10, new Dictionary<string, string> { ["Type"] = "house" });
         static readonly Feature Shop = new Feature("f2", 20, 15, new Dictionary<string, string> { ["Type"] = "shop" });
